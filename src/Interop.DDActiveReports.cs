@@ -3,6 +3,22 @@ namespace DDActiveReports {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     /// <summary>
+    /// Coclass interface of a page canvas, the type that ICanvas.Overlay takes; no Canvas class is in
+    /// the files, so it names none.
+    /// </summary>
+    [Guid("92182371-0531-11D1-A92F-0060081C43D9")]
+    [ComImport()]
+    public interface Canvas : ICanvas {
+    }
+    /// <summary>
+    /// Carries the GUID of IRichEdit, whose IID is not in the files at hand.
+    /// </summary>
+    [Guid("28A707E5-3CA4-40FD-B0A3-A33595747D8B")]
+    [CoClass(typeof(RichEditClass))]
+    [ComImport()]
+    public interface RichEdit : IRichEdit, IRichEditEvents_Event {
+    }
+    /// <summary>
     /// COM coclass wrapper for the rich-text control. ComImport with ClassInterfaceType.None means
     /// every member is an extern stub dispatched to the COM object, so member order, DispIds and
     /// marshalling must match the type library exactly; reordering or editing a signature breaks
@@ -87,6 +103,15 @@ namespace DDActiveReports {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool SelectField([In, MarshalAs(UnmanagedType.BStr)] string FieldName, [In()] int Index);
     }
+    public enum FindConstants {
+        rtfWholeWord = 2,
+        rtfMatchCase = 4,
+        rtfNoHighlight = 8,
+    }
+    public enum LoadSaveConstants {
+        rtfRTF = 0,
+        rtfText = 1,
+    }
     [Guid("9ED54130-40BC-11D1-A9E6-0060081C43D9")]
     public enum RepeatStyle {
         ddRepeatNone = 0,
@@ -103,6 +128,15 @@ namespace DDActiveReports {
     public struct RemotableHandle {
         public int fContext;
         public __MIDL_IWinTypes_0009 u;
+    }
+    /// <summary>
+    /// Carries the GUID of IRptFields, whose IID is not in the files at hand.
+    /// </summary>
+    [Guid("E21E251E-81A8-4335-BB4F-F6381395C210")]
+    [CoClass(typeof(RptFieldsClass))]
+    [DefaultMember("Item")]
+    [ComImport()]
+    public interface RptFields : IRptFields {
     }
     [Guid("BC252217-EEAD-11D2-AD21-00C04FA372BC")]
     [DefaultMember("Item")]
@@ -152,6 +186,15 @@ namespace DDActiveReports {
         rtfHorizontal = 1,
         rtfVertical = 2,
         rtfBoth = 3,
+    }
+    /// <summary>
+    /// Carries the GUID of ISection, whose IID is not in the files at hand.
+    /// </summary>
+    [Guid("E4A42661-7386-4A63-AB57-A760CD167983")]
+    [CoClass(typeof(SectionClass))]
+    [DefaultMember("_Name")]
+    [ComImport()]
+    public interface Section : ISection, ISectionEvents_Event {
     }
     [Guid("A5469913-775F-11D1-8B19-56CB34000000")]
     [DefaultMember("_Name")]
@@ -246,6 +289,15 @@ namespace DDActiveReports {
         ddSTGroupFooter = 5,
         ddSTDetail = 6,
     }
+    /// <summary>
+    /// Carries the GUID of ISections, whose IID is not in the files at hand.
+    /// </summary>
+    [Guid("1702B45A-E0AC-41F6-A5F7-A82FD5B2B244")]
+    [CoClass(typeof(SectionsClass))]
+    [DefaultMember("Item")]
+    [ComImport()]
+    public interface Sections : ISections {
+    }
     [Guid("47B7C2A1-168C-11D1-A956-0060081C43D9")]
     [DefaultMember("Item")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -301,6 +353,15 @@ namespace DDActiveReports {
         ddSMClip = 0,
         ddSMStretch = 1,
         ddSMZoom = 2,
+    }
+    /// <summary>
+    /// Carries the GUID of ISubReport, whose IID is not in the files at hand.
+    /// </summary>
+    [Guid("0577530D-F185-4943-9400-F7F49151B30F")]
+    [CoClass(typeof(SubReportClass))]
+    [DefaultMember("object")]
+    [ComImport()]
+    public interface SubReport : ISubReport {
     }
     /// <summary>
     /// DefaultMember "object" makes the wrapped report the default property; get, set (by
@@ -391,6 +452,15 @@ namespace DDActiveReports {
         public byte tmPitchAndFamily;
         public byte tmCharSet;
     }
+    /// <summary>
+    /// Carries the GUID of IToc, whose IID is not in the files at hand.
+    /// </summary>
+    [Guid("9EDB6FC8-DF67-45D8-9C1A-63F21B0D073F")]
+    [CoClass(typeof(TOCClass))]
+    [DefaultMember("Item")]
+    [ComImport()]
+    public interface TOC : IToc {
+    }
     [Guid("D02701A0-67B1-11D1-AA5F-0060081C43D9")]
     [DefaultMember("Item")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -444,6 +514,15 @@ namespace DDActiveReports {
         public int hInproc;
         [FieldOffset(0)]
         public int hRemote;
+    }
+    /// <summary>
+    /// Carries the GUID of IarErrors, whose IID is not in the files at hand.
+    /// </summary>
+    [Guid("0CBACF05-7D2B-4EE1-ABC2-E41B7D7FBABB")]
+    [CoClass(typeof(arErrorsClass))]
+    [DefaultMember("Item")]
+    [ComImport()]
+    public interface arErrors : IarErrors {
     }
     [Guid("1102A4ED-0604-11D2-AB23-00C04FA372BC")]
     [DefaultMember("Item")]
