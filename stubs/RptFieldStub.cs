@@ -5,7 +5,7 @@ namespace DDActiveReports.Stubs
     {
         internal readonly string Name;
 
-        public RptFieldStub(string name) => Name = name;
+        internal RptFieldStub(string name) => Name = name;
 
         public object Value { get; set; }
     }
