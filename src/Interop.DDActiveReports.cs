@@ -384,8 +384,8 @@ namespace DDActiveReports {
         public virtual extern void let_object([In, MarshalAs(UnmanagedType.IDispatch)] object retval);
     }
     /// <summary>
-    /// Values 9 to 15 are the "D" forms of 0 to 8, aligned one-to-one: each equals its counterpart
-    /// plus 9.
+    /// Values 9 to 15 are the "D" forms of Sum, Avg, Count, Var, VarP, StdDev and StdDevP. Min and Max
+    /// have none, so the first three equal their counterpart plus 9 and the last four plus 7.
     /// </summary>
     [Guid("58E802A2-5C3C-11D1-AA43-0060081C43D9")]
     public enum SummaryFunctions {
