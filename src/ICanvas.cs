@@ -10,7 +10,7 @@ namespace DDActiveReports
     /// not be reordered, inserted or removed.
     /// </summary>
     [Guid("92182371-0531-11D1-A92F-0060081C43D9")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ICanvas
     {
@@ -38,7 +38,7 @@ namespace DDActiveReports
         [DispId(69)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void DrawRect([In] int left, [In] int top, [In] int width, [In] int height);
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(189)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void XRST();
@@ -52,7 +52,7 @@ namespace DDActiveReports
         /// The handle crosses as a 32-bit int, so a 64-bit handle value would not fit in it.
         /// </summary>
         [DispId(77)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void DrawEnhMeta([In] [ComAliasName("stdole.OLE_HANDLE")] int handle, [In] int left, [In] int top, [In] int width, [In] int height);
         [DispId(146)]

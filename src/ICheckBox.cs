@@ -11,7 +11,7 @@ namespace DDActiveReports
     /// vtable slots must line up with the COM type in order.
     /// </summary>
     [Guid("D92D0A43-5171-11D1-AA27-0060081C43D9")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [DefaultMember("Value")]
     public interface ICheckBox
@@ -21,16 +21,16 @@ namespace DDActiveReports
         /// put and put by reference.
         /// </summary>
         [DispId(-512)]
-        [TypeLibFunc(4)]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         StdFont get_Font();
         [DispId(-512)]
-        [TypeLibFunc(4)]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void let_Font([In][MarshalAs(UnmanagedType.Interface)] StdFont retval);
         [DispId(-512)]
-        [TypeLibFunc(4)]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void set_Font([In] [MarshalAs(UnmanagedType.Interface)] ref StdFont retval);
     }

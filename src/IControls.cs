@@ -13,7 +13,7 @@ namespace DDActiveReports
     /// late-bound code goes to DispId 0.
     /// </summary>
     [Guid("0239A7D0-D2F3-11D0-A8A1-00A0C90F29FC")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [DefaultMember("Item")]
     public interface IControls : IEnumerable

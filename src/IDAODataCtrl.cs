@@ -9,7 +9,7 @@ namespace DDActiveReports
     /// value.
     /// </summary>
     [Guid("ACFCB301-18D6-11D1-A95D-0060081C43D9")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IDAODataCtrl
     {

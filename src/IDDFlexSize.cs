@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 namespace DDActiveReports
 {
     /// <summary>
-    /// IUnknown-only interface (InterfaceType 1), so calls go straight through the vtable and
+    /// IUnknown-only interface, so calls go straight through the vtable and
     /// DispIds are not used for dispatch.
     /// </summary>
-    [InterfaceType(1)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("D53E4F50-4FB0-11D1-AA24-0060081C43D9")]
-    [TypeLibType(0x50)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface IDDFlexSize
     {

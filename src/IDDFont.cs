@@ -13,7 +13,7 @@ namespace DDActiveReports
     [Guid("428C6910-241F-11D2-AB74-00C04FA372BC")]
     [ComConversionLoss]
     [DefaultMember("Name")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IDDFont
     {
@@ -193,17 +193,17 @@ namespace DDActiveReports
         short Angle
         {
             [DispId(8200)]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(8200)]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }
 
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(8201)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void DeviceHeight(out int pDevHeight);

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace DDActiveReports
 {
     [Guid("CBD92330-56F0-11D1-AA36-0060081C43D9")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IDDFormat
     {

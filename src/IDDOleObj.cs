@@ -12,7 +12,7 @@ namespace DDActiveReports
     [DefaultMember("Value")]
     [Guid("9ADD10C2-245F-11D1-A987-0060081C43D9")]
     [ComConversionLoss]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IDDOleObj
     {
@@ -20,7 +20,7 @@ namespace DDActiveReports
         /// _CreateEmbedded is hidden. The visible CreateEmbedded at 367 takes an optional file name
         /// instead.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(93)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _CreateEmbedded();
@@ -28,10 +28,10 @@ namespace DDActiveReports
         [MethodImpl(MethodImplOptions.InternalCall)]
         void InsertObject();
         [DispId(98)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Edit();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(99)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Open();
@@ -65,12 +65,12 @@ namespace DDActiveReports
         /// read back is not in the shape that is written.
         /// </summary>
         [DispId(0)]
-        [TypeLibFunc(0x64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FBindable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         IntPtr get_Value();
         [DispId(0)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FBindable)]
         void set_Value([In] [MarshalAs(UnmanagedType.Struct)] ref object retval);
         /// <summary>
         /// FileName is optional. When it is left out, a missing VARIANT is passed.

@@ -8,7 +8,7 @@ namespace DDActiveReports
     /// Holds only Refresh at DispId 4.
     /// </summary>
     [Guid("3CB5B0C3-8CF9-11D1-8B5E-9AD7CD000000")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IDDToolBar
     {

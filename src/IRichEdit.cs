@@ -10,7 +10,7 @@ namespace DDActiveReports
     /// GUID is a new one.
     /// </summary>
     [Guid("28A707E5-3CA4-40FD-B0A3-A33595747D8B")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IRichEdit
     {
@@ -51,16 +51,16 @@ namespace DDActiveReports
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Clear();
         [DispId(-512)]
-        [TypeLibFunc(4)]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         StdFont get_Font();
         [DispId(-512)]
-        [TypeLibFunc(4)]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void let_Font([In] [MarshalAs(UnmanagedType.Interface)] StdFont retval);
         [DispId(-512)]
-        [TypeLibFunc(4)]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void set_Font([In] [MarshalAs(UnmanagedType.Interface)] ref StdFont retval);
         [DispId(290)]

@@ -8,7 +8,7 @@ namespace DDActiveReports
     /// not in the files at hand, so this GUID is a new one.
     /// </summary>
     [Guid("C3D4FEFF-FCEB-4D3B-89D3-3EFE6F867709")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IRichEditEvents_Event
     {

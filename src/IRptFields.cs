@@ -11,7 +11,7 @@ namespace DDActiveReports
     /// hand, so this GUID is a new one.
     /// </summary>
     [Guid("E21E251E-81A8-4335-BB4F-F6381395C210")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [DefaultMember("Item")]
     public interface IRptFields : IEnumerable

@@ -8,7 +8,7 @@ namespace DDActiveReports
     /// not in the files at hand, so this GUID is a new one.
     /// </summary>
     [Guid("ABF5CD96-6FBE-4952-BF32-27965CA3EF9B")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISectionEvents_Event
     {

@@ -11,7 +11,7 @@ namespace DDActiveReports
     /// hand, so this GUID is a new one.
     /// </summary>
     [Guid("1702B45A-E0AC-41F6-A5F7-A82FD5B2B244")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [DefaultMember("Item")]
     public interface ISections : IEnumerable

@@ -10,7 +10,7 @@ namespace DDActiveReports
     /// files at hand, so this GUID is a new one.
     /// </summary>
     [Guid("0577530D-F185-4943-9400-F7F49151B30F")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [DefaultMember("object")]
     public interface ISubReport

@@ -10,7 +10,7 @@ namespace DDActiveReports
     /// so this GUID is a new one.
     /// </summary>
     [Guid("9EDB6FC8-DF67-45D8-9C1A-63F21B0D073F")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [DefaultMember("Item")]
     public interface IToc

@@ -10,7 +10,7 @@ namespace DDActiveReports
     /// is a new one.
     /// </summary>
     [Guid("0CBACF05-7D2B-4EE1-ABC2-E41B7D7FBABB")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [DefaultMember("Item")]
     public interface IarErrors
@@ -23,7 +23,7 @@ namespace DDActiveReports
         [MethodImpl(MethodImplOptions.InternalCall)]
         short Count();
         [DispId(332)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         arError AddError([In] [MarshalAs(UnmanagedType.BStr)] string Source, [In] int Number, [In] [MarshalAs(UnmanagedType.BStr)] string Description);

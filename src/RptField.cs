@@ -10,7 +10,7 @@ namespace DDActiveReports
     /// the files at hand, so this GUID is a new one.
     /// </summary>
     [Guid("C142A555-78E9-4DDA-A23E-24C2F754A5D3")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [DefaultMember("Value")]
     public interface RptField

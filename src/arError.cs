@@ -9,7 +9,7 @@ namespace DDActiveReports
     /// IID is not in the files at hand, so this GUID is a new one.
     /// </summary>
     [Guid("3E24568F-A7DE-4954-BC7C-9EDFA99E86DE")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface arError
     {
