@@ -35,7 +35,7 @@ namespace DDActiveReports.Stubs
         public void MeasureText(string text, out int width, out int height)
         {
             width = (int)(text.Length * font.Size * 10);
-            height = (int)(font.Size * 20);
+            height = FontStub.LineHeight(font);
         }
 
         public int MeasureParagraphHeight(string text, int width)

@@ -20,6 +20,9 @@ namespace DDActiveReports.Stubs
 
         void Changed(string property) => FontChanged?.Invoke(property);
 
+        // A line of text is as high as the font's size in twips, 20 to a point.
+        internal static int LineHeight(StdFont font) => (int)(font.Size * 20);
+
         public string Name { get => name; set { name = value; Changed(nameof(Name)); } }
         public decimal Size { get => size; set { size = value; Changed(nameof(Size)); } }
         ulong IFont.Size { get => (ulong)(size * 10000); set => Size = value / 10000m; }

@@ -168,7 +168,7 @@ namespace DDActiveReports.Stubs
                 size = newSize;
         }
 
-        int LineHeight => (int)(font.Size * 20);
+        int LineHeight => FontStub.LineHeight(font);
 
         public void CalcCut(ref int pos) => pos -= pos % LineHeight;
 
